@@ -1,0 +1,9 @@
+namespace FluidFramework.Data
+{
+    public enum SqlAction
+    {
+        NoAction,
+        Fill,
+        Save
+    }
+}

@@ -1,0 +1,8 @@
+namespace FluidFramework.Data
+{
+    public enum SqlPriority
+    {
+        Normal,
+        High
+    }
+}
