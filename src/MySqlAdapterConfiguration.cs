@@ -50,10 +50,10 @@ namespace FluidFramework.MySql.Data
         /// Leaves the data set and table name null, so they must be set before the table can be
         /// resolved.
         /// </summary>
-        public MySqlAdapterConfiguration(MySqlDataAdapter pAdapter, List<ParameterInfo> pParameterList = null, SqlAction pAction = SqlAction.NoAction, SqlPriority pPriority = default(SqlPriority)) : this(null as DataSet, null as string, pAdapter, pParameterList, pAction, pPriority)
+        public MySqlAdapterConfiguration(MySqlDataAdapter pAdapter, List<ParameterInfo> pParameterList = null, SqlAction pAction = SqlAction.NoAction, SqlPriority pPriority = default(SqlPriority)) : this(null, null, pAdapter, pParameterList, pAction, pPriority)
         {
         }
-        public MySqlAdapterConfiguration(MySqlDataAdapter pAdapter, ParameterInfo pParameter, SqlAction pAction = SqlAction.NoAction, SqlPriority pPriority = default(SqlPriority)) : this(null as DataSet, null as string, pAdapter, new List<ParameterInfo>() { pParameter }, pAction, pPriority)
+        public MySqlAdapterConfiguration(MySqlDataAdapter pAdapter, ParameterInfo pParameter, SqlAction pAction = SqlAction.NoAction, SqlPriority pPriority = default(SqlPriority)) : this(null, null, pAdapter, new List<ParameterInfo>() { pParameter }, pAction, pPriority)
         {
         }
     }
